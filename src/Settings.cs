@@ -1,4 +1,3 @@
-// Helpers/Settings.cs
 using Xamarin.Essentials;
 
 namespace Halo_Infinite_Countdown.Helpers
